@@ -29,10 +29,7 @@ namespace Delay_4
                         // other than -1 makes Sleep throw.
                         delay = int.Parse(args[1]);
 
-                        // Integer division truncates the message: "-t 1500" prints "Delay 1
-                        // seconds!" and "-t 10" prints 0, while Sleep still waits the full
-                        // milliseconds.
-                        Console.WriteLine("Delay {0} seconds!", delay/1000);
+                        Console.WriteLine("Delay {0} seconds!", delay/1000.0);
                         Thread.Sleep(delay);
                     }
                     else
