@@ -16,8 +16,6 @@ namespace Delay_4
                 return 0xFF;
             }
 
-            // Every run that gets past the help check exits with 0xFE, whether it delayed or not,
-            // so callers cannot tell a completed delay from an unrecognized switch by exit code.
             int ER = 0xFE;
             int delay;
             switch (args[0].ToLower())
@@ -37,6 +35,7 @@ namespace Delay_4
                         Console.WriteLine("Delay 10 seconds!");
                         Thread.Sleep(10000);
                     }
+                    ER = 0;
                     break;
 
                 case "/?" :
@@ -60,7 +59,10 @@ namespace Delay_4
         static void header()
         {
             // Console.Clear throws IOException when output is redirected.
-            Console.Clear();
+            if (!Console.IsOutputRedirected)
+            {
+                Console.Clear();
+            }
             Console.WriteLine("Time Delay (C)2012  Sam Taylor <sam.taylor@example.com>");
             Console.WriteLine("This program implements time delay ! \r\n");
         }
